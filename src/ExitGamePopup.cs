@@ -21,7 +21,7 @@ public class ExitGamePopup : MonoBehaviour {
 	
 	public static void ShowPopup(Transform parentCanvas){
 		GameObject prefab = Resources.Load("Panel-ExitGame") as GameObject;
-		GameObject panel = (GameObject) Instantiate(prefab, Vector3.zero, Quaternion.identity);
+		GameObject panel = Instantiate(prefab, Vector3.zero, Quaternion.identity);
 		
 		panel.transform.parent = parentCanvas;
         // Setting parent keeps the world scale, so local scale picks up the canvas scale;
